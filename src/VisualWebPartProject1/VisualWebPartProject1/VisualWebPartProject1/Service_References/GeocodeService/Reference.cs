@@ -59,6 +59,54 @@ namespace VisualWebPartProject1.GeocodeService {
             "eGeocodeResponseSummaryFault", Name="ResponseSummary", Namespace="http://dev.virtualearth.net/webservices/v1/common")]
         GeocodeResponse ReverseGeocode(ReverseGeocodeRequest request);
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="GeocodeRequest", Namespace="http://dev.virtualearth.net/webservices/v1/geocode")]
+    public class GeocodeRequest {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Query { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ReverseGeocodeRequest", Namespace="http://dev.virtualearth.net/webservices/v1/geocode")]
+    public class ReverseGeocodeRequest {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Location Location { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="GeocodeResponse", Namespace="http://dev.virtualearth.net/webservices/v1/geocode")]
+    public class GeocodeResponse {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public GeocodeResult[] Results { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Location", Namespace="http://dev.virtualearth.net/webservices/v1/common")]
+    public class Location {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double Latitude { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public double Longitude { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="GeocodeResult", Namespace="http://dev.virtualearth.net/webservices/v1/common")]
+    public class GeocodeResult {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Location[] Locations { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ResponseSummary", Namespace="http://dev.virtualearth.net/webservices/v1/common")]
+    public class ResponseSummary {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FaultReason { get; set; }
+    }
 }
 
 #pragma warning restore 1591
