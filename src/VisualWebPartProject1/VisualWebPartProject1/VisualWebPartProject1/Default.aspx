@@ -49,7 +49,7 @@
             <asp:TextBox ID="Longitude" runat="server" />
             <asp:Button ID="btnReverse" runat="server" Text="Reverse geocode" OnClick="btnReverse_Click" />
         </p>
-        <asp:Label ID="Result" runat="server" />
+        <asp:Label ID="Result" runat="server" EnableViewState="false" />
     </form>
 </body>
 </html>
